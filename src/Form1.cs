@@ -31,28 +31,26 @@ namespace WindowsApplication1
 		private static void __ENCAddToList(object value)
 		{
 			lock (__ENCList) {
-				var list = __ENCList;
 				// Compacts only when the list is full, so Capacity grows just when live entries
 				// fill it. Example: capacity 4 with 2 dead entries leaves Count 2, Capacity 2,
 				// then Add grows it again.
-				if (list.Count == list.Capacity) {
+				if (__ENCList.Count == __ENCList.Capacity) {
 					int NewIndex = 0;
 					int SourceIndex;
-					int loopTo = list.Count - 1;
-					for (SourceIndex = 0; SourceIndex <= loopTo; SourceIndex++) {
-						var wr = list[SourceIndex];
+					for (SourceIndex = 0; SourceIndex <= __ENCList.Count - 1; SourceIndex++) {
+						var wr = __ENCList[SourceIndex];
 						if (wr.IsAlive) {
 							// Live entries slide down over dead ones in order; NewIndex ends as
 							// the count of live references.
 							if (SourceIndex != NewIndex) 
-								list[NewIndex] = wr;
+								__ENCList[NewIndex] = wr;
 							NewIndex = NewIndex + 1;
 						}
 					}
-					list.RemoveRange(NewIndex, checked(list.Count - NewIndex));
-					list.Capacity = list.Count;
+					__ENCList.RemoveRange(NewIndex, __ENCList.Count - NewIndex);
+					__ENCList.Capacity = __ENCList.Count;
 				}
-				list.Add(new System.WeakReference(value));
+				__ENCList.Add(new System.WeakReference(value));
 			}
 		}
 		
@@ -84,7 +82,7 @@ namespace WindowsApplication1
 			SuspendLayout();
 			// Label1
 			Label1.AutoSize = true;
-			Label1.Font = new Font("MS UI Gothic", 16f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+			Label1.Font = new Font("MS UI Gothic", 16f, FontStyle.Regular, GraphicsUnit.Point, 128);
 			Label1.Location = new Point(12, 9);
 			Label1.Name = "Label1";
 			Label1.Size = new Size(197, 22);
@@ -92,7 +90,7 @@ namespace WindowsApplication1
 			Label1.Text = "メモを入力してください";
 			// Label2
 			Label2.AutoSize = true;
-			Label2.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(128));
+			Label2.Font = new Font("MS UI Gothic", 14f, FontStyle.Regular, GraphicsUnit.Point, 128);
 			Label2.ForeColor = SystemColors.AppWorkspace;
 			Label2.Location = new Point(322, 11);
 			Label2.Name = "Label2";
@@ -170,13 +168,13 @@ namespace WindowsApplication1
 			set {
 				// Rebinding the handler in the setter keeps Click wired to exactly one button when
 				// the control is replaced; setting null detaches it.
-				EventHandler value0 = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null) {
-					_Button1.Click -= value0;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null) {
-					_Button1.Click += value0;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -187,13 +185,13 @@ namespace WindowsApplication1
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				LinkLabelLinkClickedEventHandler value0 = LinkLabel1_LinkClicked;
+				LinkLabelLinkClickedEventHandler handler = LinkLabel1_LinkClicked;
 				if (_LinkLabel1 != null) {
-					_LinkLabel1.LinkClicked -= value0;
+					_LinkLabel1.LinkClicked -= handler;
 				}
 				_LinkLabel1 = value;
 				if (_LinkLabel1 != null) {
-					_LinkLabel1.LinkClicked += value0;
+					_LinkLabel1.LinkClicked += handler;
 				}
 			}
 		}
@@ -204,13 +202,13 @@ namespace WindowsApplication1
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler value0 = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null) {
-					_Button2.Click -= value0;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null) {
-					_Button2.Click += value0;
+					_Button2.Click += handler;
 				}
 			}
 		}
@@ -221,13 +219,13 @@ namespace WindowsApplication1
 			[System.Diagnostics.DebuggerNonUserCode()]
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler value0 = Button3_Click;
+				EventHandler handler = Button3_Click;
 				if (_Button3 != null) {
-					_Button3.Click -= value0;
+					_Button3.Click -= handler;
 				}
 				_Button3 = value;
 				if (_Button3 != null) {
-					_Button3.Click += value0;
+					_Button3.Click += handler;
 				}
 			}
 		}
@@ -278,8 +276,7 @@ namespace WindowsApplication1
 			}
 			catch (Exception ex) {
 				ProjectData.SetProjectError(ex);
-				var exception = ex;
-				MessageBox.Show(exception.Message, "エラーが発生しました");
+				MessageBox.Show(ex.Message, "エラーが発生しました");
 				ProjectData.ClearProjectError();
 			}
 		}
