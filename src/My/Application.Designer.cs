@@ -10,26 +10,25 @@ namespace WindowsApplication1.My
         [System.Diagnostics.DebuggerNonUserCode]
         private static void __ENCAddToList(object value)
         {
-            System.Collections.Generic.List<System.WeakReference> list = __ENCList;
-            lock (list)
+            lock (__ENCList)
             {
                 if ((__ENCList.Count == __ENCList.Capacity))
                 {
                     // Filter out all items that are Nothing.  They are dead references.
-                    int oldIndex = 0;
+                    int newIndex = 0;
                     for (int entryIndex = 0; entryIndex <= __ENCList.Count - 1; entryIndex++)
                     {
                         System.WeakReference wr = __ENCList[entryIndex];
                         if (wr.IsAlive)
                         {
-                            if ((entryIndex != oldIndex))
+                            if ((entryIndex != newIndex))
                             {
-                                __ENCList[oldIndex] = wr;
+                                __ENCList[newIndex] = wr;
                             }
-                            oldIndex = (oldIndex + 1);
+                            newIndex = (newIndex + 1);
                         }
                     }
-                    __ENCList.RemoveRange(oldIndex, (__ENCList.Count - oldIndex));
+                    __ENCList.RemoveRange(newIndex, (__ENCList.Count - newIndex));
                     __ENCList.Capacity = __ENCList.Count;
                 }
                 __ENCList.Add(new System.WeakReference(value));
@@ -42,11 +41,7 @@ namespace WindowsApplication1.My
         [System.STAThreadAttribute()]
         internal static void Main(string[] Args)
         {
-            try
-            {
-                global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            }
-            finally { }
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
             WindowsApplication1.My.MyProject.Application.Run(Args);
         }
 

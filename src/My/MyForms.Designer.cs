@@ -81,15 +81,14 @@ namespace WindowsApplication1.My
                     {
                         m_FormBeingCreated = new System.Collections.Hashtable();
                     }
-                    m_FormBeingCreated.Add(typeof(T), (string)null);
+                    m_FormBeingCreated.Add(typeof(T), null);
                     try
                     {
                         return new T();
                     }
                     catch (System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException != null)
                     {
-                        string resourceString = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new System.InvalidOperationException(resourceString, ex.InnerException);
+                        throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally
                     {
